@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Widget;
 using Android.OS;
-using TapsellXamarinSdk;
 using Android.Media;
 using System;
 using System.Timers;

@@ -48,6 +48,9 @@ namespace XamarinTestAndroid
 			// aapt resource value: 0x7f020005
 			public const int next = 2130837509;
 			
+			// aapt resource value: 0x7f020009
+			public const int pause = 2130837513;
+			
 			// aapt resource value: 0x7f020006
 			public const int play = 2130837510;
 			
@@ -78,6 +81,15 @@ namespace XamarinTestAndroid
 			
 			// aapt resource value: 0x7f06000e
 			public const int banner = 2131099662;
+			
+			// aapt resource value: 0x7f06001c
+			public const int bback = 2131099676;
+			
+			// aapt resource value: 0x7f06001e
+			public const int bnext = 2131099678;
+			
+			// aapt resource value: 0x7f06001d
+			public const int bplay = 2131099677;
 			
 			// aapt resource value: 0x7f060007
 			public const int btn = 2131099655;
@@ -170,6 +182,18 @@ namespace XamarinTestAndroid
 			// aapt resource value: 0x7f030000
 			public const int about = 2130903040;
 			
+			// aapt resource value: 0x7f03000d
+			public const int Activity_Tasbihat_Fatema2 = 2130903053;
+			
+			// aapt resource value: 0x7f03000e
+			public const int DoaKhandon1 = 2130903054;
+			
+			// aapt resource value: 0x7f03000f
+			public const int DoaKhandon2 = 2130903055;
+			
+			// aapt resource value: 0x7f030018
+			public const int Final = 2130903064;
+			
 			// aapt resource value: 0x7f030001
 			public const int m1 = 2130903041;
 			
@@ -206,6 +230,30 @@ namespace XamarinTestAndroid
 			// aapt resource value: 0x7f03000c
 			public const int Main = 2130903052;
 			
+			// aapt resource value: 0x7f030014
+			public const int NamazGroon1 = 2130903060;
+			
+			// aapt resource value: 0x7f030015
+			public const int NamazGroon2 = 2130903061;
+			
+			// aapt resource value: 0x7f030012
+			public const int NamazOgenblick1 = 2130903058;
+			
+			// aapt resource value: 0x7f030013
+			public const int NamazOgenblick2 = 2130903059;
+			
+			// aapt resource value: 0x7f030010
+			public const int NamazTojih1 = 2130903056;
+			
+			// aapt resource value: 0x7f030011
+			public const int NamazTojih2 = 2130903057;
+			
+			// aapt resource value: 0x7f030016
+			public const int Teachtenkomi1 = 2130903062;
+			
+			// aapt resource value: 0x7f030017
+			public const int Teachtenkomi2 = 2130903063;
+			
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -239,6 +287,39 @@ namespace XamarinTestAndroid
 			
 			// aapt resource value: 0x7f040006
 			public const int QuietSatisfaction = 2130968582;
+			
+			// aapt resource value: 0x7f04000b
+			public const int Slide10 = 2130968587;
+			
+			// aapt resource value: 0x7f04000c
+			public const int Slide11 = 2130968588;
+			
+			// aapt resource value: 0x7f04000d
+			public const int Slide12 = 2130968589;
+			
+			// aapt resource value: 0x7f04000e
+			public const int Slide13 = 2130968590;
+			
+			// aapt resource value: 0x7f04000f
+			public const int Slide14 = 2130968591;
+			
+			// aapt resource value: 0x7f040010
+			public const int Slide15 = 2130968592;
+			
+			// aapt resource value: 0x7f040011
+			public const int Slide16 = 2130968593;
+			
+			// aapt resource value: 0x7f040012
+			public const int Slide17 = 2130968594;
+			
+			// aapt resource value: 0x7f040013
+			public const int Slide18 = 2130968595;
+			
+			// aapt resource value: 0x7f040014
+			public const int Slide19 = 2130968596;
+			
+			// aapt resource value: 0x7f040015
+			public const int Slide20 = 2130968597;
 			
 			// aapt resource value: 0x7f040007
 			public const int TheClearing = 2130968583;

@@ -3,7 +3,6 @@ using System.Timers;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
-using Android.Renderscripts;
 using Android.Runtime;
 using Android.Widget;
 using IR.Tapsell.Xamarin;
