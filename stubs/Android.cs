@@ -92,11 +92,7 @@ namespace Android.Content.Res
 
         internal XElement Layout(int resid)
         {
-            var name = GetResourceEntryName(resid);
-            var file = Path.Combine(folder, "layout", name + ".axml");
-            if (!System.IO.File.Exists(file))
-                throw new NotFoundException($"layout {name}: no {file}");
-            return XElement.Load(file);
+            return XElement.Load(File("layout", resid) ?? throw new NotFoundException($"layout {GetResourceEntryName(resid)}"));
         }
     }
 }
