@@ -285,10 +285,14 @@ namespace Android.Media
     public class MediaPlayer
     {
         static readonly List<MediaPlayer> playing = new List<MediaPlayer>();
+        static readonly List<MediaPlayer> held = new List<MediaPlayer>();
         string name;
 
         // The tracks that sound now.
         public static IEnumerable<string> Playing => playing.Select(p => p.name).ToList();
+
+        // The tracks of the players made and not yet released.
+        public static IEnumerable<string> Held => held.Select(p => p.name).ToList();
 
         public bool IsPlaying => playing.Contains(this);
 
@@ -297,7 +301,9 @@ namespace Android.Media
         {
             if (context.Resources.File("raw", resid) == null)
                 return null;
-            return new MediaPlayer { name = context.Resources.GetResourceEntryName(resid) };
+            var player = new MediaPlayer { name = context.Resources.GetResourceEntryName(resid) };
+            held.Add(player);
+            return player;
         }
 
         public void Start()
@@ -312,6 +318,13 @@ namespace Android.Media
         {
             if (playing.Remove(this))
                 Console.WriteLine($"track {name} stopped");
+        }
+
+        public void Release()
+        {
+            Stop();
+            if (held.Remove(this))
+                Console.WriteLine($"track {name} released");
         }
     }
 }

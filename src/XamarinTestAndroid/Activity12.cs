@@ -101,6 +101,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide20);
 
                 player.Start();
@@ -112,6 +113,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -194,6 +196,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide19);
 
                 player.Start();
@@ -205,6 +208,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -288,6 +292,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide18);
 
                 player.Start();
@@ -299,6 +304,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -381,6 +387,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide17);
 
                 player.Start();
@@ -392,6 +399,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
            
             time.Stop();
@@ -474,6 +482,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide16);
 
                 player.Start();
@@ -485,6 +494,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -569,6 +579,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide15);
 
                 player.Start();
@@ -580,6 +591,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -665,6 +677,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide14);
 
                 player.Start();
@@ -676,6 +689,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -758,6 +772,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide13);
 
                 player.Start();
@@ -769,6 +784,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -856,6 +872,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide12);
 
                 player.Start();
@@ -867,6 +884,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -953,6 +971,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide11);
 
                 player.Start();
@@ -964,6 +983,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();
@@ -1054,6 +1074,7 @@ namespace XamarinTestAndroid
             }
             else
             {
+                player.Release();
                 player = MediaPlayer.Create(this, Resource.Raw.Slide10);
 
                 player.Start();
@@ -1065,6 +1086,7 @@ namespace XamarinTestAndroid
         protected override void OnDestroy()
         {
             player.Stop();
+            player.Release();
             play.SetBackgroundResource(Resource.Drawable.play);
             
             time.Stop();

@@ -44,6 +44,7 @@ namespace XamarinTestAndroid.Tests
             Assert.Equal("Activity" + n, screen.GetType().Name);
             Assert.Equal(layouts[n - 1], screen.Resources.GetResourceEntryName(screen.ContentLayout));
             Assert.Equal(new[] { "Slide" + tracks[n - 1] }, MediaPlayer.Playing);
+            Assert.Equal(new[] { "Slide" + tracks[n - 1] }, MediaPlayer.Held);
             Assert.Equal(Resource.Drawable.pause, screen.FindViewById<View>(Resource.Id.bplay).BackgroundResource);
         }
 
