@@ -26,7 +26,7 @@ namespace XamarinTestAndroid
         static ViewGroup adParent;
         Timer time;
         private LinearLayout list;
-        private RelativeLayout ad, ha;
+        private RelativeLayout ad, header;
         private ImageButton play, back, next;
         protected override void OnCreate(Bundle bundle)
         {
@@ -35,7 +35,7 @@ namespace XamarinTestAndroid
             list = FindViewById<LinearLayout>(Resource.Id.linear);
 
             ad = FindViewById<RelativeLayout>(Resource.Id.ad_parent);
-            ha = FindViewById<RelativeLayout>(Resource.Id.rvHeader);
+            header = FindViewById<RelativeLayout>(Resource.Id.rvHeader);
             button1 = FindViewById<Button>(Resource.Id.button1);
             button2 = FindViewById<Button>(Resource.Id.button2);
             button3 = FindViewById<Button>(Resource.Id.button3);
