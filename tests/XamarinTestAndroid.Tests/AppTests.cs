@@ -36,7 +36,7 @@ namespace XamarinTestAndroid.Tests
             Looper.RunPending();
         }
 
-        static int Track(Activity screen) => int.Parse(screen.GetType().Name.Substring("Activity".Length));
+        static int ScreenNumber(Activity screen) => int.Parse(screen.GetType().Name.Substring("Activity".Length));
 
         static void AssertTrackScreen(int n)
         {
@@ -77,7 +77,7 @@ namespace XamarinTestAndroid.Tests
         public void RandomButtonOpensOneOfTheTrackScreens()
         {
             Tap(Resource.Id.btn);
-            AssertTrackScreen(Track(Activity.Current));
+            AssertTrackScreen(ScreenNumber(Activity.Current));
         }
 
         [Fact]
